@@ -1,0 +1,28 @@
+using System.Xml.Serialization;
+
+using PlanDeNegocios.Base;
+
+namespace PlanDeNegocios.Reportes
+{
+	/// <summary>
+	/// Summary description for InversionInicial.
+	/// </summary>
+	public class InversionInicial
+	{
+		public InformacionEmpresa Empresa; //datos de la empresa
+		public double CapitalInicial;
+		public double SaldoInicialEfectivo;
+		[XmlArray("Inversiones")]
+		[XmlArrayItem("Item")]
+		public InversionItem[] Inversiones; //detalle de las inversiones
+		public double TotalInversiones;
+
+		public InversionInicial()
+		{
+		}
+
+		public void Calcular()
+		{
+		}
+	}
+}
