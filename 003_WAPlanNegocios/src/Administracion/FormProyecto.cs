@@ -1,0 +1,16 @@
+using System;
+using System.Windows.Forms;
+using PlanDeNegocios;
+using PlanDeNegocios.Base;
+using PlanDeNegocios.Formato;
+using WAPlanNegocios.Utilitarios;
+
+namespace WAPlanNegocios.Administracion
+{
+    // SKELETON: to be replaced by the real dialog.
+    public partial class FormProyecto : Form
+    {
+        public PlanFinanciero Proyecto;
+        public Salida Salida;
+    }
+}

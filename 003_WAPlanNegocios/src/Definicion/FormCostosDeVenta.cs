@@ -1,0 +1,17 @@
+using System;
+using System.Windows.Forms;
+using PlanDeNegocios;
+using PlanDeNegocios.Base;
+using PlanDeNegocios.Formato;
+using WAPlanNegocios.Utilitarios;
+
+namespace WAPlanNegocios.Definicion
+{
+    // SKELETON: to be replaced by the real dialog.
+    public partial class FormCostosDeVenta : Form
+    {
+        public Costo[] CostosDeVenta;
+        public SalidaCostosDeVenta Salida;
+        public void Cargar(Costo[] costos) { }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Windows.Forms;
+using PlanDeNegocios;
+using PlanDeNegocios.Base;
+using PlanDeNegocios.Formato;
+using WAPlanNegocios.Utilitarios;
+
+namespace WAPlanNegocios.Proyecto
+{
+    // SKELETON: to be replaced by the real dialog.
+    public partial class FormFormulario : Form
+    {
+        public SalidaFormulario Salida;
+        public void Cargar(ref FormatoPlan formato) { }
+    }
+}
