@@ -67,7 +67,7 @@ namespace PlanDeNegocios
 			// Year labels start at "Año 1", and codes start at the current calendar year; 3 years
 			// created this year give that year and the two after it.
 			for (int n = 0; n < AnnosProyeccion; n++)
-				Periodos[n] = new Periodo(n, "Año " + Convert.ToString(n+1), Convert.ToString(DateTime.Now.Year+n));
+				Periodos[n] = new Periodo(n, Convert.ToString(DateTime.Now.Year+n), "Año " + Convert.ToString(n+1));
 		}
 
 		private void CrearMonedas(Configuracion conf)
@@ -355,8 +355,8 @@ namespace PlanDeNegocios
 			foreach (Producto prod in Productos)
 			{
 				//genero unidades anuales y costos anuales de cada producto
-				prod.GenerarUnidadesAnuales(Periodos, ObtenerIndicadorParaVenta("PVC"), PorcentajeVentas);
-				prod.GenerarCostosAnuales(Periodos, ObtenerIndicadorParaVenta("PVC"), 
+				prod.GenerarUnidadesAnuales(Periodos, ObtenerIndicadorParaVenta("PAV"), PorcentajeVentas);
+				prod.GenerarCostosAnuales(Periodos, ObtenerIndicadorParaVenta("PAV"), 
 					ObtenerIndicadorFinanciero("IA"), PorcentajeVentas);
 			}
 			NominaBasicaEmpresa nomina = CalcularNominaBasicaEmpresa();

@@ -96,7 +96,6 @@ namespace WAPlanNegocios
         /// </summary>
         private void ActivarMenu(bool activar)
         {
-            toolStripMenuItemProyecto.Enabled = activar;
             toolStripMenuItemReportes.Enabled = activar;
             toolStripMenuItemDefinicionParametros.Enabled = activar;
             toolStripMenuItemProyectoNegocio.Enabled = activar;
