@@ -205,16 +205,14 @@ namespace PlanDeNegocios.Base
                     foreach (MateriaPrima m in this.MateriasPrimas)
                     {
                         for (int j = 0; j < 12; j++)
-                        {
                             valores[j]  += m.CostosAnuales[k].Valores[j];
-                            // subtotal adds the running monthly totals and is never stored; the
-                            // record keeps unidadesAnuales as its subtotal.
-                            subtotal    += valores[j];
-                        }
                     }
                 }
 
-                this.CostosAnuales[k] = new RegistroDetalle(k + 1, this.Nombre, this.MedidaDeVenta, valores, unidadesAnuales);
+                for (int j = 0; j < 12; j++)
+                    subtotal    += valores[j];
+
+                this.CostosAnuales[k] = new RegistroDetalle(k + 1, this.Nombre, this.MedidaDeVenta, valores, subtotal);
             }
         }
     }

@@ -43,8 +43,6 @@ namespace PlanDeNegocios.Reportes
                         else
                             totales[j] += this.TipoGastoAnual[i].Valores[j];
                     }
-
-                    totalTipoGasto  += this.TipoGastoAnual[i].Subtotal;
                 }
             }
 
@@ -62,7 +60,10 @@ namespace PlanDeNegocios.Reportes
                         totales[j] += this.TipoGastoAnual[i].Valores[j];
                     }
 
-                    // Subtotal is added twice for each expense type, once in each loop.
+                    // The row's subtotal is the sum of the months it now holds, added once to the total.
+                    this.TipoGastoAnual[i].Subtotal = 0;
+                    for (int j = 0; j < 12; j++)
+                        this.TipoGastoAnual[i].Subtotal += this.TipoGastoAnual[i].Valores[j];
                     totalTipoGasto  += this.TipoGastoAnual[i].Subtotal;
                 }
             }            
