@@ -52,8 +52,8 @@ namespace PlanDeNegocios.Base
 				for(int j = 0; j < 12; j++)
 					valores[j] = costoUnitarioAnual;
 
-				// The year's subtotal is one unit's cost times 12, before any monthly volume is
-				// applied.
+				// One unit's cost times 12; GenerarMesesDeCredito replaces it with the sum of the
+				// months once Producto has put the monthly volume into them.
 				subtotal = costoUnitarioAnual * 12;
 
 				this.CostosAnuales[k] = new RegistroDetalle(k+1, this.Nombre, this.UnidadDeMedida, valores, subtotal);
@@ -81,15 +81,15 @@ namespace PlanDeNegocios.Base
                         ant[h] = actual;
                     }
                 }
+            }
 
-                //Calculamos el nuevo subtotal...
-                for (int k = 0; k < periodos.Length; k++)
-                {
-                    this.CostosAnuales[k].Subtotal = 0;
+            //Calculamos el nuevo subtotal...
+            for (int k = 0; k < periodos.Length; k++)
+            {
+                this.CostosAnuales[k].Subtotal = 0;
 
-                    for (int j = 0; j < 12; j++)
-                        this.CostosAnuales[k].Subtotal += this.CostosAnuales[k].Valores[j];
-                }
+                for (int j = 0; j < 12; j++)
+                    this.CostosAnuales[k].Subtotal += this.CostosAnuales[k].Valores[j];
             }
 		}
 	}

@@ -55,11 +55,11 @@ namespace PlanDeNegocios.Base
             {
                 case ModalidadEnum.ANTICIPADO:
                     // The first row is the disbursement month, numbered as Periodo*12+Mes+1. In
-                    // advance mode, interest for the first period is charged here. That figure is
-                    // rounded to a whole amount, while later figures are rounded to cents.
+                    // advance mode, interest for the first period is charged here, rounded to cents
+                    // like every other figure.
                     cuota                   = new ItemPrestamo((this.Periodo * 12) + (Mes + 1),
                                                                 this.Capital,
-                                                                System.Math.Round(this.Capital * this.Periodicidad * this.PorcentajeInteres),
+                                                                System.Math.Round(this.Capital * this.Periodicidad * this.PorcentajeInteres, 2),
                                                                 0,
                                                                 this.Capital);
                     break;
@@ -76,13 +76,14 @@ namespace PlanDeNegocios.Base
 
             prestamos.Add(cuota);
 
-            // Each row moves forward by Periodicidad months, with interest on the opening balance
-            // for that many months at the monthly rate.
+            // Each row moves forward by Periodicidad months, with interest for that many months at
+            // the monthly rate: in arrears on the balance before the row's payment, in advance on
+            // the balance left after it.
             for (int i = this.Periodicidad; i <= this.PlazoDePago; i += this.Periodicidad)
             {
                 saldoCapital                = System.Math.Round(cuota.SaldoACapital, 2);
-                calculoIntereses            = System.Math.Round(saldoCapital * this.Periodicidad * this.PorcentajeInteres, 2);
                 saldoNuevoCapital           = saldoCapital - valorCuota > 0 ? System.Math.Round(saldoCapital - valorCuota, 2) : 0;
+                calculoIntereses            = System.Math.Round((this.Modalidad == ModalidadEnum.ANTICIPADO ? saldoNuevoCapital : saldoCapital) * this.Periodicidad * this.PorcentajeInteres, 2);
 
                 cuota = new ItemPrestamo((this.Periodo * 12) + (Mes + 1) + i,
                                                                 saldoCapital,

@@ -263,8 +263,9 @@ namespace PlanDeNegocios.Reportes
 
 		/// <summary>
 		/// Every total row must be computed before this runs. Each month's final balance becomes
-		/// the next month's opening balance. The subtotals add up monthly balances, so they are not
-		/// a yearly flow. For example, an opening balance of 100 in every month gives 1200.
+		/// the next month's opening balance. The year's column of each balance is the balance for
+		/// the year: the opening balance, plus the year's cash income, less its cash expenses, and
+		/// the final balance.
 		/// </summary>
 		private void CalculoSaldos()
 		{		
@@ -273,10 +274,9 @@ namespace PlanDeNegocios.Reportes
 			double[] mesesSaldoFinal    = new double[12];
 			double[] mesesSaldoDisponible = new double[12];
 			
-			double subtotalSaldoInicial  = 0;
-			double subtotalSaldoParcial  = 0;
-			double subtotalSaldoFinal    = 0;
-			double subtotalSaldoDisponible = 0;
+			double subtotalSaldoInicial  = SaldoInicialAnual;
+			double subtotalSaldoDisponible = SaldoInicialAnual + TotalIngresosDeEfectivo.Subtotal;
+			double subtotalSaldoParcial  = subtotalSaldoDisponible - TotalEgresosDeEfectivo.Subtotal;
 			
 			double saldo = SaldoInicialAnual;
 			
@@ -292,11 +292,6 @@ namespace PlanDeNegocios.Reportes
 				mesesSaldoDisponible[i] = mesesSaldoInicial[i] + TotalIngresosDeEfectivo.Valores[i];
 
 				saldo = mesesSaldoFinal[i];
-				
-				subtotalSaldoInicial += mesesSaldoInicial[i];
-				subtotalSaldoParcial += mesesSaldoParcial[i];
-				subtotalSaldoFinal   += mesesSaldoFinal[i];
-				subtotalSaldoDisponible += mesesSaldoDisponible[i];
 			}
 			
 			// FlujoDeCaja reads this value as the opening balance of the following year.
@@ -312,7 +307,7 @@ namespace PlanDeNegocios.Reportes
 				new RegistroDetalle(0, "FLUJO DE EFECTIVO EN OPERACION", "", mesesSaldoParcial, subtotalSaldoParcial);
 				
 			SaldoFinalFlujoDeEfectivo =
-				new RegistroDetalle(0, "SALDO FINAL FLUJO EFECTIVO", "", mesesSaldoFinal, subtotalSaldoFinal);
+				new RegistroDetalle(0, "SALDO FINAL FLUJO EFECTIVO", "", mesesSaldoFinal, SaldoFinalAnual);
 		}
 		
 		/// <summary>
