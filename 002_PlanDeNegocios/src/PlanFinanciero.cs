@@ -27,7 +27,7 @@ namespace PlanDeNegocios
 		[XmlArray("IndicadoresFinancieros")]
 		public Indicador[] IndicadoresFinancieros; //lista de indicadores financieros (IMP, IA)
 		[XmlArray("IndicadoresParaVentas")]
-		public Indicador[] IndicadoresParaVentas; //lista de indicadores para ventas (PAV, PVC, UNE)
+		public Indicador[] IndicadoresParaVentas; //lista de indicadores para ventas (PAV, PVC, UNE, TVC, PDV)
 		[XmlArray("Mercados")]
 		public Mercado[] Mercados; //lista de mercados
 		[XmlArray("Productos")]
@@ -262,6 +262,7 @@ namespace PlanDeNegocios
 			CrearListaActivos(conf);
 			NominaBasica = new NominaBasica(0, 0, AnnosProyeccion);
 			CrearNomina(conf);
+			ListaGastosNoOperativos = new ListaGastoNoOperativo("GASTOS NO OPERATIVOS");
 
 			//financiamiento por defecto (capital propio)
 			Financiamientos = new Financiamiento[1];
@@ -419,6 +420,27 @@ namespace PlanDeNegocios
 		public EstadoDeResultados CalcularEstadoDeResultados()
 		{
 			EstadoDeResultados resultado = new EstadoDeResultados();
+
+			Ventas ventas = this.CalcularVentas();
+			CostosProduccion costos = this.CalcularCostosProduccion();
+			CostosVentas costosVentas = this.CalcularCostosVentas(ventas.VentasAnuales);
+			Gastos gastosAdmon = this.CalcularGastosDeAdministracion();
+			NominaEmpresa nomina = this.CalcularNominaEmpresa();
+			GastosNoOperativos gastosNoOp = this.CalcularGastosNoOperativos();
+
+			// Shares of own and borrowed resources: each kind's capital over all years, over the sum of both.
+			double propios = 0, requeridos = 0;
+			foreach (Financiamiento fin in Financiamientos)
+				foreach (RegistroDetalle capital in fin.Capital)
+					if (fin.Tipo == Financiamiento.TipoEnum.CAPITAL_PROPIO) propios += capital.Subtotal;
+					else requeridos += capital.Subtotal;
+			double total = propios + requeridos;
+
+			resultado.Calcular(total == 0 ? 0 : propios / total, total == 0 ? 0 : requeridos / total, Empresa, Periodos,
+				ObtenerIndicadorParaVenta("PVC"), ObtenerIndicadorParaVenta("TVC"), ObtenerIndicadorParaVenta("PDV"), ObtenerIndicadorFinanciero("IMP"),
+				ventas.VentasAnuales, costos.CostosAnuales, costosVentas.CostosAnuales, gastosAdmon.GastosAnuales,
+				nomina.NominasAnuales, gastosNoOp.GastosAnuales, this.Financiamientos);
+
 			return resultado;
 		}
 

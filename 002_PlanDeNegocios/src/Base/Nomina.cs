@@ -86,7 +86,7 @@ namespace PlanDeNegocios.Base
 			{
 				double subtotal=0;
 				double[] valores = new double[12];
-				double tasa = empleados[e].SalarioIntegral;
+				double tasa = empleados[e].TotalNomina;
 				//Ajustado por la tasa de inflación
 				for(int i=0; i<=periodo; i++)
 				{

@@ -200,12 +200,15 @@ namespace PlanDeNegocios.Reportes
       }
 
 
+      subtotal = 0.0;
       datos = new double[12];
-      for (int i = 0; i < 12; i++)
-      {
-        datos[i] = 206500;
-      }
-      this.TotalGastosNoOperacionales = new RegistroDetalle(this.Indice++, "TOTAL GASTOS NO OPERACIONALES", "", datos, 206500 * 12);
+      foreach (RegistroDetalle item in this.GastosNoOperacionales)
+        for (int i = 0; i < 12; i++)
+        {
+          datos[i] += item.Valores[i];
+          subtotal += item.Valores[i];
+        }
+      this.TotalGastosNoOperacionales = new RegistroDetalle(this.Indice++, "TOTAL GASTOS NO OPERACIONALES", "", datos, subtotal);
 
       subtotal = 0.0;
       datos = new double[12];

@@ -38,8 +38,14 @@ namespace PlanDeNegocios.Reportes
 			// Calculo de inflacion
 			
 			foreach (RegistroDetalle registro in listaGastos.Gastos)
+			{
+				registro.Subtotal = 0;
 				for (int i = 0; i < 12; i++)
+				{
 					registro.Valores[i] += registro.Valores[i] * InflacionAnual.Tasa;
+					registro.Subtotal += registro.Valores[i];
+				}
+			}
 
 			foreach (RegistroDetalle registro in listaGastos.Gastos)
 			{
