@@ -150,7 +150,7 @@ namespace WAPlanNegocios.Proyecto
             this.medidaDeVentaDataGridViewTextBoxColumn.HeaderText = "Medida de venta";
             this.medidaDeVentaDataGridViewTextBoxColumn.Name = "medidaDeVentaDataGridViewTextBoxColumn";
             this.medidaDeVentaDataGridViewTextBoxColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.medidaDeVentaDataGridViewTextBoxColumn.Width = 100;
+            this.medidaDeVentaDataGridViewTextBoxColumn.Width = 115;
             // 
             // descripcionDataGridViewTextBoxColumn
             // 
@@ -158,7 +158,7 @@ namespace WAPlanNegocios.Proyecto
             this.descripcionDataGridViewTextBoxColumn.HeaderText = "Descripción";
             this.descripcionDataGridViewTextBoxColumn.Name = "descripcionDataGridViewTextBoxColumn";
             this.descripcionDataGridViewTextBoxColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.descripcionDataGridViewTextBoxColumn.Width = 220;
+            this.descripcionDataGridViewTextBoxColumn.Width = 205;
             // 
             // dataSetProductos
             // 
