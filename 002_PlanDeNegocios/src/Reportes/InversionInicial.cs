@@ -23,6 +23,11 @@ namespace PlanDeNegocios.Reportes
 
 		public void Calcular()
 		{
+			TotalInversiones = 0;
+			foreach (InversionItem item in Inversiones)
+				TotalInversiones += item.Valor;
+
+			CapitalInicial = TotalInversiones + SaldoInicialEfectivo;
 		}
 	}
 }
