@@ -1,17 +1,43 @@
 using System;
 using System.Windows.Forms;
-using PlanDeNegocios;
 using PlanDeNegocios.Base;
-using PlanDeNegocios.Formato;
 using WAPlanNegocios.Utilitarios;
 
 namespace WAPlanNegocios.Administracion
 {
-    // SKELETON: to be replaced by the real dialog.
     public partial class FormPeriodo : Form
     {
         public Periodo[] Periodos;
         public SalidaPeriodos Salida;
-        public void Cargar(string proyecto, int annosProyeccion, Periodo[] periodos) { }
+        private string ArchivoXml;
+
+        public FormPeriodo()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// The grid holds one row per projected year; the plan's periods are only read here, the
+        /// edited copy comes back from the file in Periodos.
+        /// </summary>
+        public void Cargar(string proyecto, int annosProyeccion, Periodo[] periodos)
+        {
+            Periodo[] tabla = new Periodo[annosProyeccion];
+            for (int k = 0; k < annosProyeccion; k++)
+                tabla[k] = periodos[k];
+
+            ArchivoXml = UtilXml.Salvar(proyecto, "PeriodosProyeccion.xml", tabla, typeof(Periodo[]));
+            dataSetPeriodos.Tables[0].Clear();
+            dataSetPeriodos.ReadXml(ArchivoXml);
+        }
+
+        private void buttonAceptar_Click(object sender, EventArgs e)
+        {
+            dataSetPeriodos.WriteXml(ArchivoXml);
+            Periodos = (Periodo[])UtilXml.Cargar(ArchivoXml, typeof(Periodo[]));
+            Salida = new SalidaPeriodos(Periodos);
+            DialogResult = DialogResult.OK;
+            Close();
+        }
     }
 }

@@ -1,0 +1,40 @@
+<?xml version="1.0" encoding="UTF-8"?>
+<xsl:stylesheet version="1.0" xmlns:xsl="http://www.w3.org/1999/XSL/Transform">
+  <xsl:output method="html" encoding="UTF-8" indent="yes"/>
+  <xsl:template match="/Salida">
+    <html>
+      <head><title>Configuración de monedas</title></head>
+      <body>
+        <h1>Configuración de monedas</h1>
+        <table border="1">
+          <tr><th>Proyecto</th><td><xsl:value-of select="Nombre"/></td></tr>
+          <tr><th>Creación</th><td><xsl:value-of select="Creacion"/></td></tr>
+          <tr><th>Años de proyección</th><td><xsl:value-of select="AnnosProyeccion"/></td></tr>
+        </table>
+        <h2>Monedas (factores de conversión)</h2>
+        <table border="1">
+          <tr>
+            <th>Código</th>
+            <th>Nombre</th>
+            <th>Símbolo</th>
+            <th>Tasa actual</th>
+            <xsl:for-each select="Periodos/Periodo">
+              <th><xsl:value-of select="Codigo"/> (<xsl:value-of select="Nombre"/>)</th>
+            </xsl:for-each>
+          </tr>
+          <xsl:for-each select="Monedas/Moneda">
+            <tr>
+              <td><xsl:value-of select="Codigo"/></td>
+              <td><xsl:value-of select="Nombre"/></td>
+              <td><xsl:value-of select="Simbolo"/></td>
+              <td align="right"><xsl:value-of select="format-number(TasaActual, '#,##0.00##')"/></td>
+              <xsl:for-each select="TasasAnuales/Tasa">
+                <td align="right"><xsl:value-of select="format-number(., '#,##0.00##')"/></td>
+              </xsl:for-each>
+            </tr>
+          </xsl:for-each>
+        </table>
+      </body>
+    </html>
+  </xsl:template>
+</xsl:stylesheet>

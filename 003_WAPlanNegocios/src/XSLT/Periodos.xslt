@@ -1,0 +1,28 @@
+<?xml version="1.0" encoding="UTF-8"?>
+<xsl:stylesheet version="1.0" xmlns:xsl="http://www.w3.org/1999/XSL/Transform">
+  <xsl:output method="html" encoding="UTF-8" indent="yes"/>
+  <xsl:template match="/Salida">
+    <html>
+      <head><title>Períodos de proyección</title></head>
+      <body>
+        <h1>Períodos de proyección</h1>
+        <table border="1">
+          <tr><th>Proyecto</th><td><xsl:value-of select="Nombre"/></td></tr>
+          <tr><th>Creación</th><td><xsl:value-of select="Creacion"/></td></tr>
+          <tr><th>Años de proyección</th><td><xsl:value-of select="AnnosProyeccion"/></td></tr>
+        </table>
+        <h2>Períodos</h2>
+        <table border="1">
+          <tr><th>Índice</th><th>Código</th><th>Nombre</th></tr>
+          <xsl:for-each select="Periodos/Periodo">
+            <tr>
+              <td><xsl:value-of select="Indice"/></td>
+              <td><xsl:value-of select="Codigo"/></td>
+              <td><xsl:value-of select="Nombre"/></td>
+            </tr>
+          </xsl:for-each>
+        </table>
+      </body>
+    </html>
+  </xsl:template>
+</xsl:stylesheet>
