@@ -33,6 +33,7 @@ namespace WAPlanNegocios.Definicion
         private void buttonAceptar_Click(object sender, EventArgs e)
         {
             dataGridViewCostos.EndEdit();
+            // Committing while the empty new row is current would store it as a blank row.
             if (dataGridViewCostos.CurrentRow != null && !dataGridViewCostos.CurrentRow.IsNewRow)
                 BindingContext[dataTableCostos].EndCurrentEdit();
 

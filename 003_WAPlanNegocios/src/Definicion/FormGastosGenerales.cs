@@ -60,6 +60,7 @@ namespace WAPlanNegocios.Definicion
         {
             MesesEditados[Actual] = (int)numericUpDownMesesDeCredito.Value;
             dataGridViewGastos.EndEdit();
+            // Committing while the empty new row is current would store it as a blank row.
             if (dataGridViewGastos.CurrentRow != null && !dataGridViewGastos.CurrentRow.IsNewRow)
                 BindingContext[dataSetGastos, "Gasto"].EndCurrentEdit();
             dataSetGastos.WriteXml(ArchivoXml);

@@ -56,6 +56,7 @@ namespace WAPlanNegocios.Definicion
         private void SalvarTabla()
         {
             dataGridViewMateriasPrimas.EndEdit();
+            // Committing while the empty new row is current would store it as a blank row.
             if (dataGridViewMateriasPrimas.CurrentRow != null && !dataGridViewMateriasPrimas.CurrentRow.IsNewRow)
                 BindingContext[dataSetMateriasPrimas, "MateriaPrima"].EndCurrentEdit();
             dataSetMateriasPrimas.WriteXml(ArchivoXml);
