@@ -4,16 +4,15 @@ namespace AyudaPractica
     {
         static void Main(string[] args)
         {
-            // Any launch failure is swallowed, so the program exits silently.
+            // A launch failure is reported on the console.
             try
             {
-                // Relative path resolves against the current working directory, not the exe
-                // folder.
-                System.Diagnostics.Process.Start("html\\GuiaPractica.html");
+                // The guide is looked up beside the exe, whatever the working directory.
+                System.Diagnostics.Process.Start(System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "html\\GuiaPractica.html"));
             }
-            catch
+            catch (System.Exception e)
             {
-                
+                System.Console.Error.WriteLine("No se pudo abrir la guía práctica: " + e.Message);
             }
             
         }

@@ -39,10 +39,8 @@ namespace PlanDeNegocios
 			{
 			
 				XmlSerializer serializer = new XmlSerializer(typeof(Configuracion));
-				// Closed only on success; if Serialize throws the file stays open.
-				TextWriter writer = new StreamWriter(nombreArchivo);
-				serializer.Serialize(writer, this);
-				writer.Close();
+				using (TextWriter writer = new StreamWriter(nombreArchivo))
+					serializer.Serialize(writer, this);
 			}
 			catch(Exception e)
 			{
@@ -82,16 +80,16 @@ namespace PlanDeNegocios
 				serializer.UnknownNode +=new XmlNodeEventHandler(serializer_UnknownNode);
 				serializer.UnknownAttribute +=new XmlAttributeEventHandler(serializer_UnknownAttribute);
 				// The file must already exist; FileMode.Open throws otherwise.
-				FileStream fs = new FileStream(nombreArchivo, FileMode.Open);
-				XmlReaderSettings settings = new XmlReaderSettings();
-				// DTDs are refused and no external resolver is used, so the file cannot pull in
-				// outside content while loading.
-				settings.DtdProcessing = DtdProcessing.Prohibit;
-				settings.XmlResolver = null;
-				XmlReader reader = XmlReader.Create(fs, settings);
-				configuracion = (Configuracion) serializer.Deserialize(reader);
-				reader.Close();
-				fs.Close();
+				using (FileStream fs = new FileStream(nombreArchivo, FileMode.Open))
+				{
+					XmlReaderSettings settings = new XmlReaderSettings();
+					// DTDs are refused and no external resolver is used, so the file cannot pull in
+					// outside content while loading.
+					settings.DtdProcessing = DtdProcessing.Prohibit;
+					settings.XmlResolver = null;
+					using (XmlReader reader = XmlReader.Create(fs, settings))
+						configuracion = (Configuracion) serializer.Deserialize(reader);
+				}
 			}
 			catch(Exception e)
 			{

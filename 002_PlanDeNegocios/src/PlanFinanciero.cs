@@ -276,10 +276,8 @@ namespace PlanDeNegocios
 				XmlSerializer serializer;
 				serializer = new XmlSerializer(typeof(PlanFinanciero));
 
-				TextWriter writer = new StreamWriter(nombreArchivo);
-				serializer.Serialize(writer, this);
-				// If Serialize throws, the writer is not closed and the file can stay open.
-				writer.Close();
+				using (TextWriter writer = new StreamWriter(nombreArchivo))
+					serializer.Serialize(writer, this);
 			}
 			catch (System.Exception error)
 			{
@@ -302,16 +300,16 @@ namespace PlanDeNegocios
 				serializer.UnknownAttribute += new XmlAttributeEventHandler(serializer_UnknownAttribute);
 
 
-				FileStream fileStream = new FileStream(nombreArchivo, FileMode.Open);
-				XmlReaderSettings settings = new XmlReaderSettings();
-				// DTDs are rejected and no external resolver is used, so the file cannot pull in
-				// outside entities.
-				settings.DtdProcessing = DtdProcessing.Prohibit;
-				settings.XmlResolver = null;
-				XmlReader reader = XmlReader.Create(fileStream, settings);
-				proyecto = (PlanFinanciero)serializer.Deserialize(reader);
-				reader.Close();
-				fileStream.Close();
+				using (FileStream fileStream = new FileStream(nombreArchivo, FileMode.Open))
+				{
+					XmlReaderSettings settings = new XmlReaderSettings();
+					// DTDs are rejected and no external resolver is used, so the file cannot pull in
+					// outside entities.
+					settings.DtdProcessing = DtdProcessing.Prohibit;
+					settings.XmlResolver = null;
+					using (XmlReader reader = XmlReader.Create(fileStream, settings))
+						proyecto = (PlanFinanciero)serializer.Deserialize(reader);
+				}
 			}
 			catch (System.Exception error)
 			{

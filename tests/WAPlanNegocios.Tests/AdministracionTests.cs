@@ -1,6 +1,10 @@
+using System;
 using System.Data;
+using System.IO;
 using System.Windows.Forms;
+using PlanDeNegocios.Base;
 using WAPlanNegocios.Administracion;
+using WAPlanNegocios.Utilitarios;
 using Xunit;
 
 namespace WAPlanNegocios.Tests
@@ -92,6 +96,21 @@ namespace WAPlanNegocios.Tests
                 Assert.Contains("Arranque", Ui.Archivo("AdminPeriodos", archivo));
                 Assert.Contains("C2099", Ui.Archivo("AdminPeriodos", archivo));
             }
+            principal.Close();
+        }
+
+        [Fact]
+        public void PeriodosSeVuelvenACargarTrasUnArchivoQueNoSePudoLeer()
+        {
+            var principal = Ui.Principal("AdminPeriodosIlegible");
+            string archivo = Ui.Ruta("AdminPeriodosIlegible", "PeriodosProyeccion.xml");
+            File.WriteAllText(archivo, "<ArrayOfPeriodo><Periodo><Desconocido/></Periodo></ArrayOfPeriodo>");
+            Assert.Throws<Exception>(() => UtilXml.Cargar(archivo, typeof(Periodo[])));
+
+            var dialogo = new FormPeriodo();
+            dialogo.Cargar("AdminPeriodosIlegible", 3, Ui.Plan(principal).Periodos); // writes the same scratch file again
+            Assert.Equal(3, Ui.Campo<DataSet>(dialogo, "dataSetPeriodos").Tables[0].Rows.Count);
+            dialogo.Dispose();
             principal.Close();
         }
 

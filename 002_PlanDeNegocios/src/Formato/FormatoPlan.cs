@@ -59,10 +59,9 @@ namespace PlanDeNegocios.Formato
         XmlSerializer serializer = new XmlSerializer(typeof(FormatoPlan));
         serializer.UnknownNode += new XmlNodeEventHandler(serializer_UnknownNode);
         serializer.UnknownAttribute += new XmlAttributeEventHandler(serializer_UnknownAttribute);
-        // FileMode.Open requires the file to exist. If Deserialize throws, Close is never reached.
-        FileStream fs = new FileStream(nombreArchivo, FileMode.Open);
-        formato = (FormatoPlan)serializer.Deserialize(fs);
-        fs.Close();
+        // FileMode.Open requires the file to exist.
+        using (FileStream fs = new FileStream(nombreArchivo, FileMode.Open))
+          formato = (FormatoPlan)serializer.Deserialize(fs);
       }
       catch (Exception excepcion)
       {

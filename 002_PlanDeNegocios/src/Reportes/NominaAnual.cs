@@ -41,8 +41,8 @@ namespace PlanDeNegocios.Reportes
 			CostoNomina = new RegistroDetalle[nomina.CostoNominaAnual.Length];
 			for (int n = 0; n < nomina.CostoNominaAnual.Length; n++)
 			{
-				// Detail rows are numbered from 0, while the total row is numbered Length+1.
-				CostoNomina[n] = nomina.CostoNominaAnual[n].Clone(n);
+				// Detail rows are numbered from 1, so the total row follows them as Length+1.
+				CostoNomina[n] = nomina.CostoNominaAnual[n].Clone(n + 1);
 				for (int m = 0; m < 12; m++)
 				{
 					totalvalores[m] += CostoNomina[n].Valores[m];

@@ -37,9 +37,8 @@ namespace WAPlanNegocios.Utilitarios
             {
                 XmlSerializer serializer = new XmlSerializer(type);
                 // StreamWriter writes UTF-8 and overwrites an existing file of the same name.
-                TextWriter writer = new StreamWriter(nombreArchivoCompleto);
-                serializer.Serialize(writer, obj);
-                writer.Close();
+                using (TextWriter writer = new StreamWriter(nombreArchivoCompleto))
+                    serializer.Serialize(writer, obj);
                 return nombreArchivoCompleto;
             }
             catch (Exception e)
@@ -60,9 +59,8 @@ namespace WAPlanNegocios.Utilitarios
 
                 // FileMode.Open requires the file to exist; a missing file surfaces as the wrapped
                 // "Error abriendo archivo" exception.
-                FileStream fs = new FileStream(nombreArchivo, FileMode.Open);
-                obj = serializer.Deserialize(fs);
-                fs.Close();
+                using (FileStream fs = new FileStream(nombreArchivo, FileMode.Open))
+                    obj = serializer.Deserialize(fs);
                 return obj;
             }
             catch (Exception e)
@@ -82,9 +80,8 @@ namespace WAPlanNegocios.Utilitarios
                 // declare it as an unqualified top-level xsl:param.
                 argList.AddParam(nombreParametro, "", parametro);
                 // FileMode.Create truncates any existing output file before the transform runs.
-                FileStream fs = new FileStream(archivoOutXml, FileMode.Create);
-                transformador.Transform(new XPathDocument(archivoInXml), argList, fs);
-                fs.Close();
+                using (FileStream fs = new FileStream(archivoOutXml, FileMode.Create))
+                    transformador.Transform(new XPathDocument(archivoInXml), argList, fs);
             }
             catch (Exception e)
             {
