@@ -16,7 +16,7 @@ namespace WAPlanNegocios
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormPlanDeNegocios));
-            this.menuStripPrinciapl = new System.Windows.Forms.MenuStrip();
+            this.menuStripPrincipal = new System.Windows.Forms.MenuStrip();
             this.toolStripMenuItemAdministracion = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemProyecto = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemGuiaPractica = new System.Windows.Forms.ToolStripMenuItem();
@@ -80,7 +80,7 @@ namespace WAPlanNegocios
             this.tabPageGuiaPractica = new System.Windows.Forms.TabPage();
             this.webBrowserGuiaPractica = new System.Windows.Forms.WebBrowser();
             this.toolStripSeparator8 = new System.Windows.Forms.ToolStripSeparator();
-            this.menuStripPrinciapl.SuspendLayout();
+            this.menuStripPrincipal.SuspendLayout();
             this.toolStripPrincipal.SuspendLayout();
             this.tabControlPrincipal.SuspendLayout();
             this.tabPageSuNegocio.SuspendLayout();
@@ -88,18 +88,18 @@ namespace WAPlanNegocios
             this.tabPageGuiaPractica.SuspendLayout();
             this.SuspendLayout();
             // 
-            // menuStripPrinciapl
+            // menuStripPrincipal
             // 
-            this.menuStripPrinciapl.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.menuStripPrincipal.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripMenuItemAdministracion,
             this.toolStripMenuItemProyectoNegocio,
             this.toolStripMenuItemDefinicionParametros,
             this.toolStripMenuItemReportes});
-            this.menuStripPrinciapl.Location = new System.Drawing.Point(0, 0);
-            this.menuStripPrinciapl.Name = "menuStripPrinciapl";
-            this.menuStripPrinciapl.Size = new System.Drawing.Size(692, 24);
-            this.menuStripPrinciapl.TabIndex = 0;
-            this.menuStripPrinciapl.Text = "Menú principal";
+            this.menuStripPrincipal.Location = new System.Drawing.Point(0, 0);
+            this.menuStripPrincipal.Name = "menuStripPrincipal";
+            this.menuStripPrincipal.Size = new System.Drawing.Size(692, 24);
+            this.menuStripPrincipal.TabIndex = 0;
+            this.menuStripPrincipal.Text = "Menú principal";
             // 
             // toolStripMenuItemAdministracion
             // 
@@ -166,7 +166,7 @@ namespace WAPlanNegocios
             this.toolStripMenuItemIndicadoresFinancieros.Name = "toolStripMenuItemIndicadoresFinancieros";
             this.toolStripMenuItemIndicadoresFinancieros.Size = new System.Drawing.Size(215, 22);
             this.toolStripMenuItemIndicadoresFinancieros.Text = "Información &financiera";
-            this.toolStripMenuItemIndicadoresFinancieros.Click += new System.EventHandler(this.ioolStripMenuItemIndicadoresFinancieros_Click);
+            this.toolStripMenuItemIndicadoresFinancieros.Click += new System.EventHandler(this.toolStripMenuItemIndicadoresFinancieros_Click);
             // 
             // toolStripMenuItemMonedas
             // 
@@ -687,15 +687,15 @@ namespace WAPlanNegocios
             this.ClientSize = new System.Drawing.Size(692, 473);
             this.Controls.Add(this.tabControlPrincipal);
             this.Controls.Add(this.toolStripPrincipal);
-            this.Controls.Add(this.menuStripPrinciapl);
+            this.Controls.Add(this.menuStripPrincipal);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
-            this.MainMenuStrip = this.menuStripPrinciapl;
+            this.MainMenuStrip = this.menuStripPrincipal;
             this.Name = "FormPlanDeNegocios";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "¿Cómo iniciar su propio negocio?";
             this.Load += new System.EventHandler(this.FormPlanDeNegocios_Load);
-            this.menuStripPrinciapl.ResumeLayout(false);
-            this.menuStripPrinciapl.PerformLayout();
+            this.menuStripPrincipal.ResumeLayout(false);
+            this.menuStripPrincipal.PerformLayout();
             this.toolStripPrincipal.ResumeLayout(false);
             this.toolStripPrincipal.PerformLayout();
             this.tabControlPrincipal.ResumeLayout(false);
@@ -706,7 +706,7 @@ namespace WAPlanNegocios
             this.PerformLayout();
         }
 
-        private System.Windows.Forms.MenuStrip menuStripPrinciapl;
+        private System.Windows.Forms.MenuStrip menuStripPrincipal;
         private System.Windows.Forms.ToolStrip toolStripPrincipal;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemAdministracion;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemProyecto;

@@ -59,12 +59,12 @@ namespace WAPlanNegocios
                 // The value returned by UtilXml.Salvar is used as the transform input, so it must
                 // be the path of the XML file just written.
                 String leerXml = UtilXml.Salvar(Plan.NombreProyecto, inXml, obj, type);
-                String urlEntrada2 = String.Format("{0}\\XSLT\\{1}", Application.StartupPath, xslt);
+                String urlXSLT = String.Format("{0}\\XSLT\\{1}", Application.StartupPath, xslt);
                 // The HTML goes into the per-project folder under the startup path. Salvar creates
                 // that folder, so every caller runs Salvar first.
-                String urlSalida2 = String.Format("{0}\\{1}\\{2}", Application.StartupPath, Plan.NombreProyecto, outHtml);
-                UtilXml.TransformarAHTML(leerXml, urlEntrada2, urlSalida2);
-                webBrowserPrincipal.Url = new Uri("file://" + urlSalida2);
+                String urlSalida = String.Format("{0}\\{1}\\{2}", Application.StartupPath, Plan.NombreProyecto, outHtml);
+                UtilXml.TransformarAHTML(leerXml, urlXSLT, urlSalida);
+                webBrowserPrincipal.Url = new Uri("file://" + urlSalida);
             }
             catch (Exception ex)
             {
@@ -229,11 +229,7 @@ namespace WAPlanNegocios
             }
         }
 
-        /// <summary>
-        /// The handler name is used as it stands; the designer wires
-        /// toolStripMenuItemIndicadoresFinancieros to this exact name.
-        /// </summary>
-        private void ioolStripMenuItemIndicadoresFinancieros_Click(object sender, EventArgs e)
+        private void toolStripMenuItemIndicadoresFinancieros_Click(object sender, EventArgs e)
         {
             try
             {

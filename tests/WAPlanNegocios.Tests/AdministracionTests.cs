@@ -146,7 +146,7 @@ namespace WAPlanNegocios.Tests
                 Ui.Campo<DataSet>(f, "dataSetTasas").Tables[0].Rows[1]["Tasa"] = 7.0;
                 Ui.Clic(f, "buttonAceptar");
             });
-            Ui.Invocar(principal, "ioolStripMenuItemIndicadoresFinancieros_Click");
+            Ui.Invocar(principal, "toolStripMenuItemIndicadoresFinancieros_Click");
 
             Assert.Equal(0.07, Ui.Guardado("AdminIndicadores").IndicadoresFinancieros[0].Tasas[1]);
             Assert.Contains("<Tasa>0.07</Tasa>", Ui.Archivo("AdminIndicadores", "IndicadoresFinancieros.xml"));
