@@ -85,10 +85,10 @@ namespace WAPlanNegocios.Administracion
 
 		private void InitializeComponent()
 		{
-			DataGridViewCellStyle value = new DataGridViewCellStyle();
-			DataGridViewCellStyle value2 = new DataGridViewCellStyle();
-			DataGridViewCellStyle value3 = new DataGridViewCellStyle();
-			DataGridViewCellStyle value4 = new DataGridViewCellStyle();
+			DataGridViewCellStyle dataGridViewCellStyle1 = new DataGridViewCellStyle();
+			DataGridViewCellStyle dataGridViewCellStyle2 = new DataGridViewCellStyle();
+			DataGridViewCellStyle dataGridViewCellStyle3 = new DataGridViewCellStyle();
+			DataGridViewCellStyle dataGridViewCellStyle4 = new DataGridViewCellStyle();
 			ComponentResourceManager resources = new ComponentResourceManager(typeof(FormIndicadoresFinancieros));
 			this.panelForm = new Panel();
 			this.groupBox1 = new GroupBox();
@@ -165,14 +165,14 @@ namespace WAPlanNegocios.Administracion
 			this.dataGridViewPeriodosTasas.AllowUserToDeleteRows = false;
 			this.dataGridViewPeriodosTasas.AutoGenerateColumns = false;
 			this.dataGridViewPeriodosTasas.BackgroundColor = Color.White;
-			value.Alignment = DataGridViewContentAlignment.MiddleCenter;
-			value.BackColor = SystemColors.Control;
-			value.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
-			value.ForeColor = SystemColors.WindowText;
-			value.SelectionBackColor = SystemColors.Highlight;
-			value.SelectionForeColor = SystemColors.HighlightText;
-			value.WrapMode = DataGridViewTriState.True;
-			this.dataGridViewPeriodosTasas.ColumnHeadersDefaultCellStyle = value;
+			dataGridViewCellStyle1.Alignment = DataGridViewContentAlignment.MiddleCenter;
+			dataGridViewCellStyle1.BackColor = SystemColors.Control;
+			dataGridViewCellStyle1.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
+			dataGridViewCellStyle1.ForeColor = SystemColors.WindowText;
+			dataGridViewCellStyle1.SelectionBackColor = SystemColors.Highlight;
+			dataGridViewCellStyle1.SelectionForeColor = SystemColors.HighlightText;
+			dataGridViewCellStyle1.WrapMode = DataGridViewTriState.True;
+			this.dataGridViewPeriodosTasas.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
 			this.dataGridViewPeriodosTasas.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
 			this.dataGridViewPeriodosTasas.Columns.AddRange(this.dataGridViewTextBoxColumn1, this.dataGridViewTextBoxColumn2);
 			this.dataGridViewPeriodosTasas.DataMember = "PeriodoTasa";
@@ -180,20 +180,20 @@ namespace WAPlanNegocios.Administracion
 			this.dataGridViewPeriodosTasas.GridColor = Color.White;
 			this.dataGridViewPeriodosTasas.Location = new Point(9, 66);
 			this.dataGridViewPeriodosTasas.Name = "dataGridViewPeriodosTasas";
-			value2.Alignment = DataGridViewContentAlignment.MiddleCenter;
-			value2.BackColor = SystemColors.Control;
-			value2.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
-			value2.ForeColor = SystemColors.WindowText;
-			value2.SelectionBackColor = SystemColors.Highlight;
-			value2.SelectionForeColor = SystemColors.HighlightText;
-			value2.WrapMode = DataGridViewTriState.True;
-			this.dataGridViewPeriodosTasas.RowHeadersDefaultCellStyle = value2;
+			dataGridViewCellStyle2.Alignment = DataGridViewContentAlignment.MiddleCenter;
+			dataGridViewCellStyle2.BackColor = SystemColors.Control;
+			dataGridViewCellStyle2.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
+			dataGridViewCellStyle2.ForeColor = SystemColors.WindowText;
+			dataGridViewCellStyle2.SelectionBackColor = SystemColors.Highlight;
+			dataGridViewCellStyle2.SelectionForeColor = SystemColors.HighlightText;
+			dataGridViewCellStyle2.WrapMode = DataGridViewTriState.True;
+			this.dataGridViewPeriodosTasas.RowHeadersDefaultCellStyle = dataGridViewCellStyle2;
 			this.dataGridViewPeriodosTasas.Size = new Size(292, 104);
 			this.dataGridViewPeriodosTasas.TabIndex = 15;
 			this.dataGridViewTextBoxColumn1.DataPropertyName = "Periodo";
-			value3.Alignment = DataGridViewContentAlignment.MiddleLeft;
-			value3.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.dataGridViewTextBoxColumn1.DefaultCellStyle = value3;
+			dataGridViewCellStyle3.Alignment = DataGridViewContentAlignment.MiddleLeft;
+			dataGridViewCellStyle3.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.dataGridViewTextBoxColumn1.DefaultCellStyle = dataGridViewCellStyle3;
 			this.dataGridViewTextBoxColumn1.HeaderText = "Período";
 			this.dataGridViewTextBoxColumn1.Name = "dataGridViewTextBoxColumn1";
 			this.dataGridViewTextBoxColumn1.ReadOnly = true;
@@ -201,11 +201,11 @@ namespace WAPlanNegocios.Administracion
 			this.dataGridViewTextBoxColumn1.SortMode = DataGridViewColumnSortMode.NotSortable;
 			this.dataGridViewTextBoxColumn1.Width = 120;
 			this.dataGridViewTextBoxColumn2.DataPropertyName = "Tasa";
-			value4.Alignment = DataGridViewContentAlignment.MiddleRight;
-			value4.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			value4.Format = "N2";
-			value4.NullValue = null;
-			this.dataGridViewTextBoxColumn2.DefaultCellStyle = value4;
+			dataGridViewCellStyle4.Alignment = DataGridViewContentAlignment.MiddleRight;
+			dataGridViewCellStyle4.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			dataGridViewCellStyle4.Format = "N2";
+			dataGridViewCellStyle4.NullValue = null;
+			this.dataGridViewTextBoxColumn2.DefaultCellStyle = dataGridViewCellStyle4;
 			this.dataGridViewTextBoxColumn2.HeaderText = "Tasa (%)";
 			this.dataGridViewTextBoxColumn2.Name = "dataGridViewTextBoxColumn2";
 			this.dataGridViewTextBoxColumn2.Resizable = DataGridViewTriState.False;
@@ -357,11 +357,9 @@ namespace WAPlanNegocios.Administracion
 			this.Indicadores = indicadores;
 			this.Proyecto = proyecto;
 			this.Periodos = periodos;
-			Indicador[] array = this.Indicadores;
-			for (int i = 0; i < array.Length; i++)
+			foreach (Indicador indicador in this.Indicadores)
 			{
-				Indicador item = array[i];
-				this.comboBoxIndicadores.Items.Add(item);
+				this.comboBoxIndicadores.Items.Add(indicador);
 			}
 			// Fires the selection handler, which fills the grid and sets ArchivoXml; empty
 			// indicadores throws here.
@@ -384,15 +382,15 @@ namespace WAPlanNegocios.Administracion
 			this.textBoxCodigo.Text = indicador.Codigo;
 			this.textBoxIndicador.Text = indicador.Nombre;
 			this.textBoxSigla.Text = indicador.Sigla;
-			PeriodoTasa[] array = new PeriodoTasa[indicador.Tasas.Length];
+			PeriodoTasa[] periodosTasas = new PeriodoTasa[indicador.Tasas.Length];
 			for (int i = 0; i < indicador.Tasas.Length; i++)
 			{
 				// Tasas are stored as fractions and the grid shows percentages, so 0.05 appears as
 				// 5.00. Period i is paired with rate i, so Periodos needs at least as many entries
 				// as Tasas.
-				array[i] = new PeriodoTasa(this.Periodos[i].Codigo, indicador.Tasas[i] * 100.0);
+				periodosTasas[i] = new PeriodoTasa(this.Periodos[i].Codigo, indicador.Tasas[i] * 100.0);
 			}
-			this.ArchivoXml = UtilXml.Salvar(this.Proyecto, "IndicadorTasasFinancieros.xml", array, typeof(PeriodoTasa[]));
+			this.ArchivoXml = UtilXml.Salvar(this.Proyecto, "IndicadorTasasFinancieros.xml", periodosTasas, typeof(PeriodoTasa[]));
 			// ReadXml appends rows, so without this rows from the previous indicator would remain.
 			this.dataSetTasas.Tables[0].Clear();
 			this.dataSetTasas.ReadXml(this.ArchivoXml);
@@ -407,12 +405,12 @@ namespace WAPlanNegocios.Administracion
 			// Grid edits reach Tasas only through this write and reload of the file named by the
 			// last selection change.
 			this.dataSetTasas.WriteXml(this.ArchivoXml);
-			PeriodoTasa[] array = (PeriodoTasa[])UtilXml.Cargar(this.ArchivoXml, typeof(PeriodoTasa[]));
+			PeriodoTasa[] periodosTasas = (PeriodoTasa[])UtilXml.Cargar(this.ArchivoXml, typeof(PeriodoTasa[]));
 			for (int i = 0; i < indicador.Tasas.Length; i++)
 			{
 				// Converts back, so 12.5 typed in the grid is stored as 0.125; rows come back in
 				// the order they were written.
-				indicador.Tasas[i] = array[i].Tasa / 100.0;
+				indicador.Tasas[i] = periodosTasas[i].Tasa / 100.0;
 			}
 		}
 	}
