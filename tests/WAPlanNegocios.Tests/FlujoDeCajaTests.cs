@@ -23,7 +23,7 @@ namespace WAPlanNegocios.Tests
             var credito = new Financiamiento("PRESTAMO", Financiamiento.TipoEnum.A_CREDITO, 2);
             var prestamo = new Prestamo(1000, 0.01, 4, 2, 0, 10, Prestamo.ModalidadEnum.VENCIDO);
             prestamo.CalcularPrestamo();
-            prestamo.ActualizarFinancimiento(ref credito);
+            prestamo.ActualizarFinanciamiento(ref credito);
             plan.AdicionarFinanciamiento(credito);
 
             FlujoDeCajaAnual[] annos = plan.CalcularFlujoDeCaja().FlujosDeCajaAnual;

@@ -97,7 +97,7 @@ namespace PlanDeNegocios.Base
             this.Cuotas                 = (ItemPrestamo[])prestamos.ToArray(typeof(ItemPrestamo));
         }        
 
-        public void ActualizarFinancimiento(ref Financiamiento financiamiento)
+        public void ActualizarFinanciamiento(ref Financiamiento financiamiento)
         {
             financiamiento.LimpiarCapital();
             financiamiento.LimpiarPagoACapital();

@@ -81,7 +81,7 @@ namespace WAPlanNegocios.Proyecto
                 prestamo.CalcularPrestamo();
 
                 Financiamiento f = new Financiamiento(textBoxNombre.Text, Financiamiento.TipoEnum.A_CREDITO, Periodos.Length);
-                prestamo.ActualizarFinancimiento(ref f);
+                prestamo.ActualizarFinanciamiento(ref f);
                 Financiamientos.Add(f);
                 comboBoxFinanciamientos.Items.Add(f);
                 comboBoxFinanciamientos.SelectedItem = f;
