@@ -86,30 +86,30 @@ namespace PlanDeNegocios.Base
 			{
 				double subtotal=0;
 				double[] valores = new double[12];
-				double tasa = empleados[e].TotalNomina;
+				double costoMensual = empleados[e].TotalNomina;
 				//Ajustado por la tasa de inflación
 				for(int i=0; i<=periodo; i++)
 				{
 					// Needs ia.Tasas to hold at least periodo + 1 years or this throws.
-					tasa += tasa * ia.Tasas[i];
+					costoMensual += costoMensual * ia.Tasas[i];
 				}
 				//Registrando los valores del periodo
 				for(int i=0; i<12; i++)
 				{
 					// The salary is the same every month of the year, so the subtotal is twelve
 					// times it.
-					valores[i] = tasa;
-					subtotal += tasa;
+					valores[i] = costoMensual;
+					subtotal += costoMensual;
 					if (	empleados[e].TipoCargo == TipoEmpleado.TipoCargoEnum.ADMINISTRATIVO)
-						this.CostoNominaAdministrativaAnual.Valores[i] += tasa;
+						this.CostoNominaAdministrativaAnual.Valores[i] += costoMensual;
 					else
-						this.CostoNominaProduccionAnual.Valores[i] += tasa;
+						this.CostoNominaProduccionAnual.Valores[i] += costoMensual;
 				}
 				//Totalizando los valores del periodo.
 				if (	empleados[e].TipoCargo == TipoEmpleado.TipoCargoEnum.ADMINISTRATIVO)
-					this.CostoNominaAdministrativaAnual.Subtotal += tasa * 12;
+					this.CostoNominaAdministrativaAnual.Subtotal += costoMensual * 12;
 				else
-					this.CostoNominaProduccionAnual.Subtotal += tasa * 12;
+					this.CostoNominaProduccionAnual.Subtotal += costoMensual * 12;
 
 				this.CostoNominaAnual[e] = new RegistroDetalle(e+1, empleados[e].Cargo, empleados[e].TipoCargo.ToString(), valores, subtotal);
 			}

@@ -57,8 +57,7 @@ namespace PlanDeNegocios.Base
 		public RegistroDetalle(string concepto)
 		{
 			this.Concepto = concepto;
-			double[] v = new double[12];
-			this.Valores = v;
+			this.Valores = new double[12];
 			this.Subtotal = 0;
 		}
 		public RegistroDetalle(int indice, string concepto, string unidadMedida, double[] valores, double subtotal):base(indice, valores, subtotal)

@@ -54,7 +54,7 @@ namespace PlanDeNegocios.Reportes
 				{
 					if (this.Anterior != null)
 					{
-						valores[i] = ((double)this.Anterior.VentaAnual.TotalVentas.Valores[i]) * costoV.Porcentaje;
+						valores[i] = this.Anterior.VentaAnual.TotalVentas.Valores[i] * costoV.Porcentaje;
 						totalCV[i] += valores[i];
 						totalAnualCV += valores[i];
 						subtotal += valores[i];

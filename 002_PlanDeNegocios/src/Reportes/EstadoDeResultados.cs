@@ -8,10 +8,6 @@ namespace PlanDeNegocios.Reportes
   /// </summary>
   public class EstadoDeResultados
   {
-    /// <summary>
-    /// Builds one annual statement per period. Every per-period array and each indicator's Tasas
-    /// must have at least periodos.Length entries.
-    /// </summary>
     public double PorcentajeRecursosPropios;
     public double PorcentajeRecursosRequeridos;
     public InformacionEmpresa Empresa;
@@ -25,6 +21,10 @@ namespace PlanDeNegocios.Reportes
     {
     }
 
+    /// <summary>
+    /// Builds one annual statement per period. Every per-period array and each indicator's Tasas
+    /// must have at least periodos.Length entries.
+    /// </summary>
     public void Calcular(double recursosPropios,
                          double recursosRequeridos,
                          InformacionEmpresa empresa,

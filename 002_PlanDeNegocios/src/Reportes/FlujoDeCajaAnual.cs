@@ -75,9 +75,9 @@ namespace PlanDeNegocios.Reportes
 			IngresosDeEfectivo = new RegistroDetalle[2];
 			
 			for (int i = 0; i < 12; i++)
-				(mesesIngresos)[i] = (ventaAnual.TotalVentas.Valores)[i] * (1.0 - PorcentajeVentasACredito.Tasa);
+				mesesIngresos[i] = ventaAnual.TotalVentas.Valores[i] * (1.0 - PorcentajeVentasACredito.Tasa);
 			
-			(IngresosDeEfectivo)[0] = 
+			IngresosDeEfectivo[0] = 
 				new RegistroDetalle(Indice++, "VENTAS DE CONTADO", "", mesesIngresos, ventaAnual.TotalVentas.Subtotal * (1.0 - PorcentajeVentasACredito.Tasa));
 			
 			double subtotalVentasAcredito = 0;
@@ -104,7 +104,7 @@ namespace PlanDeNegocios.Reportes
 			// credit share of January's sales lands in March.
 			for (int i = 0; i < 12 - mesesDeVentasACredito; i++)
 			{
-				mesesIngresos[i + mesesDeVentasACredito] = (ventaAnual.TotalVentas.Valores)[i] * PorcentajeVentasACredito.Tasa;
+				mesesIngresos[i + mesesDeVentasACredito] = ventaAnual.TotalVentas.Valores[i] * PorcentajeVentasACredito.Tasa;
 				subtotalVentasAcredito += mesesIngresos[i + mesesDeVentasACredito];
 			}
 			
@@ -114,18 +114,18 @@ namespace PlanDeNegocios.Reportes
 			VentasACredito = new double[mesesDeVentasACredito];
 			
 			for (int i = 0, j = 12 - mesesDeVentasACredito; j < 12; j++)
-				VentasACredito[i++] = (ventaAnual.TotalVentas.Valores)[j] * PorcentajeVentasACredito.Tasa;
+				VentasACredito[i++] = ventaAnual.TotalVentas.Valores[j] * PorcentajeVentasACredito.Tasa;
 			
-			(IngresosDeEfectivo)[1] = 
+			IngresosDeEfectivo[1] = 
 				new RegistroDetalle(Indice++, "VENTAS A CREDITO", "", mesesIngresos, subtotalVentasAcredito);
 
 			// The yearly total is the sum of the cash and credit subtotals. It is not the sum of
 			// this year's sales, because collections shift across years.
-			subtotalIngresos = (IngresosDeEfectivo)[0].Subtotal + (IngresosDeEfectivo)[1].Subtotal;
+			subtotalIngresos = IngresosDeEfectivo[0].Subtotal + IngresosDeEfectivo[1].Subtotal;
 			
 			mesesIngresos = new double[12];
 			for (int i = 0; i < 12; i++)
-				(mesesIngresos)[i] = (IngresosDeEfectivo)[0].Valores[i] + (IngresosDeEfectivo)[1].Valores[i];
+				mesesIngresos[i] = IngresosDeEfectivo[0].Valores[i] + IngresosDeEfectivo[1].Valores[i];
 			
 			TotalIngresosDeEfectivo = new RegistroDetalle(Indice++, "TOTAL INGRESOS", "", mesesIngresos, subtotalIngresos);
 		}
@@ -141,7 +141,7 @@ namespace PlanDeNegocios.Reportes
 			
 			// Production expenses are paid together with production costs in a single row.
 			for (int i = 0; i < 12; i++)
-				(mesesEgresos)[i] = (totalCostosProduccionAnual.Valores)[i] + (totalGastosAnualesDeProduccion.Valores)[i];
+				mesesEgresos[i] = totalCostosProduccionAnual.Valores[i] + totalGastosAnualesDeProduccion.Valores[i];
 			egresos.Add(new 
 				            RegistroDetalle(Indice++, "PAGOS DE COSTOS DE PRODUCCION", "", mesesEgresos, totalCostosProduccionAnual.Subtotal + totalGastosAnualesDeProduccion.Subtotal));
 			

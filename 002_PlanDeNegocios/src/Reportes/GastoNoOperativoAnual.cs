@@ -28,7 +28,7 @@ namespace PlanDeNegocios.Reportes
 			this.Periodo = periodo;
 			this.InflacionAnual = IA;
 			
-			double[] tmp = new double[12];
+			double[] totales = new double[12];
 			double   subtotal = 0.0;
 			
 			this.Gastos = new RegistroDetalle[listaGastos.Gastos.Length];
@@ -54,14 +54,14 @@ namespace PlanDeNegocios.Reportes
 				this.Gastos[indice] = registro.Clone(indice + 1);
 				
 				for (int i = 0; i < 12; i++)
-					tmp[i] += registro.Valores[i];
+					totales[i] += registro.Valores[i];
 				
 				subtotal += registro.Subtotal;
 				
 				indice += 1;
 			}
 			
-			TotalGastos = new Registro(listaGastos.Gastos.Length + 1, tmp, subtotal);
+			TotalGastos = new Registro(listaGastos.Gastos.Length + 1, totales, subtotal);
 		}
 	}
 }

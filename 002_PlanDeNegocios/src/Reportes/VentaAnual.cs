@@ -31,7 +31,7 @@ namespace PlanDeNegocios.Reportes
 		private void CalcularUnidades(Producto[] productos)
 		{
 			double subtotal = 0;
-			double[] v = new double[12];
+			double[] totales = new double[12];
 			this.UnidadesPorProducto = new RegistroDetalle[productos.Length];
 			for(int i=0; i<productos.Length; i++)
 			{
@@ -40,17 +40,17 @@ namespace PlanDeNegocios.Reportes
 				this.UnidadesPorProducto[i] = productos[i].UnidadesAnuales[this.Periodo.Indice].Clone(i+1);
 				for(int j=0;j<12;j++)
 				{
-					v[j] += this.UnidadesPorProducto[i].Valores[j];
+					totales[j] += this.UnidadesPorProducto[i].Valores[j];
 				}
 				subtotal += this.UnidadesPorProducto[i].Subtotal;
 			}
 			// The total row's index follows the last product.
-			this.TotalUnidades = new Registro(this.UnidadesPorProducto.Length + 1, v, subtotal);
+			this.TotalUnidades = new Registro(this.UnidadesPorProducto.Length + 1, totales, subtotal);
 		}
 		private void CalcularPrecios(Producto[] productos)
 		{
 			double subtotal = 0;
-			double[] v = new double[12];
+			double[] totales = new double[12];
 			this.VentasProductos = new RegistroDetalle[productos.Length];
 			for(int i=0; i<productos.Length; i++)
 			{
@@ -58,11 +58,11 @@ namespace PlanDeNegocios.Reportes
 				this.VentasProductos[i] = productos[i].VentasAnuales[this.Periodo.Indice].Clone(i+1);
 				for(int j=0;j<12;j++)
 				{
-					v[j] += this.VentasProductos[i].Valores[j];
+					totales[j] += this.VentasProductos[i].Valores[j];
 				}
 				subtotal += this.VentasProductos[i].Subtotal;
 			}
-			this.TotalVentas = new Registro(this.VentasProductos.Length + 1, v, subtotal);
+			this.TotalVentas = new Registro(this.VentasProductos.Length + 1, totales, subtotal);
 		}
 		public void Calcular(Periodo periodo, IndicadorTasa PVA, IndicadorTasa IA, Registro porcentajeVentas, Producto[] productos)
 		{
