@@ -11,7 +11,7 @@ namespace WAPlanNegocios.Tests
         public void AyudaPracticaAbreLaGuiaDesdeSuCarpeta()
         {
             // The launcher's own output folder, built beside this one by the solution.
-            string carpeta = Ui.Ruta("..", "..", "..", "..", "..", "001_AyudaPractica", "bin", "Debug", "net48");
+            string carpeta = Ui.Ruta("..", "..", "..", "..", "..", "AyudaPractica", "bin", "Debug", "net48");
             var proceso = Process.Start(new ProcessStartInfo("mono", "AyudaPractica.exe") { WorkingDirectory = carpeta, UseShellExecute = false });
             Assert.True(proceso.WaitForExit(30000));
             Assert.Equal(0, proceso.ExitCode);
