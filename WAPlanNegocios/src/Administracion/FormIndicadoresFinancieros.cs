@@ -55,11 +55,11 @@ namespace WAPlanNegocios.Administracion
 
 		private DataSet dataSetTasas;
 
-		private DataTable dataTablePeriodos;
+		private DataTable dataTablePeriodoTasa;
 
-		private DataColumn dataColumnCodigo;
+		private DataColumn dataColumnPeriodo;
 
-		private DataColumn dataColumnNombre;
+		private DataColumn dataColumnTasa;
 
 		public SalidaIndicadoresFinancieros Salida;
 
@@ -97,9 +97,9 @@ namespace WAPlanNegocios.Administracion
 			this.dataGridViewTextBoxColumn1 = new DataGridViewTextBoxColumn();
 			this.dataGridViewTextBoxColumn2 = new DataGridViewTextBoxColumn();
 			this.dataSetTasas = new DataSet();
-			this.dataTablePeriodos = new DataTable();
-			this.dataColumnCodigo = new DataColumn();
-			this.dataColumnNombre = new DataColumn();
+			this.dataTablePeriodoTasa = new DataTable();
+			this.dataColumnPeriodo = new DataColumn();
+			this.dataColumnTasa = new DataColumn();
 			this.label2 = new Label();
 			this.textBoxIndicador = new TextBox();
 			this.label3 = new Label();
@@ -117,7 +117,7 @@ namespace WAPlanNegocios.Administracion
 			this.groupBox1.SuspendLayout();
 			((ISupportInitialize)this.dataGridViewPeriodosTasas).BeginInit();
 			((ISupportInitialize)this.dataSetTasas).BeginInit();
-			((ISupportInitialize)this.dataTablePeriodos).BeginInit();
+			((ISupportInitialize)this.dataTablePeriodoTasa).BeginInit();
 			this.panelIzquierdo.SuspendLayout();
 			((ISupportInitialize)this.pictureBox1).BeginInit();
 			base.SuspendLayout();
@@ -213,20 +213,20 @@ namespace WAPlanNegocios.Administracion
 			this.dataSetTasas.DataSetName = "ArrayOfPeriodoTasa";
 			this.dataSetTasas.Tables.AddRange(new DataTable[]
 			{
-				this.dataTablePeriodos
+				this.dataTablePeriodoTasa
 			});
-			this.dataTablePeriodos.Columns.AddRange(new DataColumn[]
+			this.dataTablePeriodoTasa.Columns.AddRange(new DataColumn[]
 			{
-				this.dataColumnCodigo,
-				this.dataColumnNombre
+				this.dataColumnPeriodo,
+				this.dataColumnTasa
 			});
-			this.dataTablePeriodos.TableName = "PeriodoTasa";
-			this.dataColumnCodigo.Caption = "Período";
-			this.dataColumnCodigo.ColumnName = "Periodo";
-			this.dataColumnNombre.Caption = "Tasa (%)";
-			this.dataColumnNombre.ColumnName = "Tasa";
-			this.dataColumnNombre.DataType = typeof(double);
-			this.dataColumnNombre.DefaultValue = 0;
+			this.dataTablePeriodoTasa.TableName = "PeriodoTasa";
+			this.dataColumnPeriodo.Caption = "Período";
+			this.dataColumnPeriodo.ColumnName = "Periodo";
+			this.dataColumnTasa.Caption = "Tasa (%)";
+			this.dataColumnTasa.ColumnName = "Tasa";
+			this.dataColumnTasa.DataType = typeof(double);
+			this.dataColumnTasa.DefaultValue = 0;
 			this.label2.AutoSize = true;
 			this.label2.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			this.label2.Location = new Point(6, 19);
@@ -341,7 +341,7 @@ namespace WAPlanNegocios.Administracion
 			this.groupBox1.PerformLayout();
 			((ISupportInitialize)this.dataGridViewPeriodosTasas).EndInit();
 			((ISupportInitialize)this.dataSetTasas).EndInit();
-			((ISupportInitialize)this.dataTablePeriodos).EndInit();
+			((ISupportInitialize)this.dataTablePeriodoTasa).EndInit();
 			this.panelIzquierdo.ResumeLayout(false);
 			this.panelIzquierdo.PerformLayout();
 			((ISupportInitialize)this.pictureBox1).EndInit();
